@@ -75,4 +75,72 @@ namespace LanroLio
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         public virtual extern void SetCustomBendAllowance([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] CustomBendAllowance PBendData);
     }
+
+    [ComImport()]
+    [GuidAttribute("20AF6806-57F2-43B0-9612-1ACAAB656B35")]
+    public interface ISketchedBendFeatureData
+    {
+        [DispIdAttribute(1)]
+        bool AccessSelections([InAttribute(), MarshalAs(UnmanagedType.IDispatch)] object TopDoc, [InAttribute(), MarshalAs(UnmanagedType.IDispatch)] object Component);
+
+        [DispIdAttribute(2)]
+        bool IAccessSelections([InAttribute(), MarshalAs(UnmanagedType.Interface)] ModelDoc TopDoc, [InAttribute(), MarshalAs(UnmanagedType.Interface)] Component Component);
+
+        [DispIdAttribute(3)]
+        void ReleaseSelectionAccess();
+
+        [DispIdAttribute(4)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetFixedFace(out double X, out double Y, out double Z);
+
+        [DispIdAttribute(5)]
+        void SetFixedFace([InAttribute()] double X, [InAttribute()] double Y, [InAttribute()] double Z, [InAttribute(), MarshalAs(UnmanagedType.IDispatch)] object EdgeArray);
+
+        [DispIdAttribute(11)]
+        bool IAccessSelections2([InAttribute(), MarshalAs(UnmanagedType.Interface)] ModelDoc2 TopDoc, [InAttribute(), MarshalAs(UnmanagedType.Interface)] Component2 Component);
+
+        [DispIdAttribute(12)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CustomBendAllowance GetCustomBendAllowance();
+
+        [DispIdAttribute(13)]
+        void SetCustomBendAllowance([InAttribute(), MarshalAs(UnmanagedType.Interface)] CustomBendAllowance PBendData);
+    }
+
+    [ComImport()]
+    [GuidAttribute("20AF6806-57F2-43B0-9612-1ACAAB656B35")]
+    [CoClassAttribute(typeof(SketchedBendFeatureDataClass))]
+    public interface SketchedBendFeatureData : ISketchedBendFeatureData
+    {
+    }
+
+    [ComImport()]
+    [GuidAttribute("41786CCC-9FE8-45C1-8961-4DE5002FD757")]
+    public interface ModelDoc
+    {
+    }
+
+    [ComImport()]
+    [GuidAttribute("5CC56A3A-430E-4E22-8684-1507344C91FC")]
+    public interface Component
+    {
+    }
+
+    [ComImport()]
+    [GuidAttribute("718CAFAB-2C4C-4C4D-8FE5-2C08EE321A9F")]
+    public interface ModelDoc2
+    {
+    }
+
+    [ComImport()]
+    [GuidAttribute("B186793E-51A7-4787-A57F-AB4766F9E7C7")]
+    public interface Component2
+    {
+    }
+
+    [ComImport()]
+    [GuidAttribute("DBC16AC2-241B-4A03-8EFC-B3D0CD17B65F")]
+    public interface CustomBendAllowance
+    {
+    }
 }
