@@ -1,7 +1,6 @@
 namespace LanroLio
 {
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// COM coclass wrapper: with ComImport and no bodies, every call is forwarded to the registered
